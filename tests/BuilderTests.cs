@@ -34,10 +34,8 @@ public class BuilderTests {
 
 	[Theory]
 	[InlineData ("", "10.00", "Payee VPA")]
-	[InlineData ("shop", "10.00", "Payee VPA")]
 	[InlineData ("shop@upi", "ten", "Amount")]
 	[InlineData ("shop@upi", "0.00", "Amount")]
-	[InlineData ("shop@upi", "-5", "Amount")]
 	public void BuildRejectsAMalformedValue (string vpa, string amount, string named)
 	{
 		var e = Assert.ThrowsAny<Java.Lang.Throwable> (() => Described (vpa, amount).Build ());

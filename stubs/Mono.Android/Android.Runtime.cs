@@ -14,7 +14,7 @@ namespace Android.Runtime {
 		IntPtr Handle { get; }
 	}
 
-	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property | AttributeTargets.Field)]
+	[AttributeUsage (AttributeTargets.All)]
 	public sealed class RegisterAttribute : Attribute {
 		public RegisterAttribute (string name) => Name = name;
 		public RegisterAttribute (string name, string signature, string connector) : this (name) { }

@@ -12,23 +12,9 @@ public final class TransactionDetails {
         this.approvalReferenceNo = approvalReferenceNo;
     }
 
-    public String getStatus() {
-        return status;
-    }
-
-    public String getTransactionId() {
-        return transactionId;
-    }
-
-    public String getTransactionRefId() {
-        return transactionRefId;
-    }
-
-    public String getResponseCode() {
-        return responseCode;
-    }
-
-    public String getApprovalReferenceNo() {
-        return approvalReferenceNo;
-    }
+    public String getStatus() { return status; }
+    public String getTransactionId() { return transactionId; }
+    public String getTransactionRefId() { return transactionRefId; }
+    public String getResponseCode() { return responseCode; }
+    public String getApprovalReferenceNo() { return approvalReferenceNo; }
 }
