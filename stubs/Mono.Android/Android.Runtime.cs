@@ -96,8 +96,10 @@ namespace Android.Runtime {
 
 		internal static void ThrowNew (string message)
 		{
+			var type = FindClass ("java/lang/RuntimeException");
 			fixed (byte* text = Encoding.UTF8.GetBytes (message + "\0"))
-				((delegate* unmanaged<IntPtr, IntPtr, byte*, int>) F [14]) (Env, FindClass ("java/lang/RuntimeException"), text);
+				((delegate* unmanaged<IntPtr, IntPtr, byte*, int>) F [14]) (Env, type, text);
+			DeleteGlobalRef (type);
 		}
 
 		// A global reference to the class.
