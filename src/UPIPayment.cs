@@ -111,7 +111,7 @@ namespace Dev.Soldalor.Easyupipayment {
 		{
 		}
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='dev.soldalor.easyupipayment']/class[@name='EasyUpiPayment']/constructor[@name='EasyUpiPayment' and count(parameter)=2 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='dev.soldalor.easyupipayment.model.Payment']]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='dev.soldalor.easyupipayment']/class[@name='EasyUpiPayment']/constructor[@name='EasyUpiPayment' and count(parameter)=2 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='dev.soldalor.easyupipayment.model.Payment']]"
 		[Register (".ctor", "(Landroid/app/Activity;Ldev/soldalor/easyupipayment/model/Payment;)V", "")]
 		public unsafe EasyUpiPayment (global::Android.App.Activity mActivity, global::Dev.Soldalor.Easyupipayment.Model.Payment mPayment) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
