@@ -1,13 +1,6 @@
-using Android.App;
 using Android.Runtime;
 using Java.Interop;
 using System;
-using System.Text;
-
-using System.CodeDom.Compiler;
-using System.ComponentModel;
-using System.Diagnostics;
-using System.ComponentModel.Design;
 
 namespace Dev.Soldalor.Easyupipayment {
 	// Metadata.xml XPath class reference: path="/api/package[@name='dev.soldalor.easyupipayment']/class[@name='EasyUpiPayment']"
